@@ -7,11 +7,6 @@ using System.Runtime.InteropServices;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Controls.TaskControls;
-using Ramco.VW.RT.Web.Controls.ComponentControls;
-using Ramco.VW.RT.Web.Controls.TableControls;
-using Ramco.VW.RT.Web.Controls.ListControls;
-using Ramco.VW.RT.Web.Controls.ViewGeneration;
 using Ramco.VW.RT.State;
 
 

@@ -9,10 +9,8 @@ using System.Web.UI.HtmlControls;
 using System.Xml;
 
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.VWViewManager;
 using Ramco.VW.RT.Web.Controls;
 
-using VWL7;
 using Ramco.VW.RT.State;
 
 using System.Collections.Generic;

@@ -1,0 +1,41 @@
+using System.Reflection;
+using System.Web;
+using Ramco.VW.RT.State;
+using Xunit;
+
+namespace cdiaddinvps.Tests
+{
+	public class FillMessageObjectTests
+	{
+		private static void Fill(object objScreen, string sMethod, string sErrNumber, string sErrMessage)
+		{
+			objScreen.GetType().GetMethod("FillMessageObject").Invoke(objScreen, new object[] { sMethod, sErrNumber, sErrMessage });
+		}
+
+		[Theory]
+		[MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
+		public void AddsOneEntryToTheSessionsMessageList(string sScreen)
+		{
+			SessionManager objSessionManager = Screens.OpenRequest();
+			try
+			{
+				Fill(Screens.Create(sScreen), "screen : Hook()", "ILBO0001", "it failed");
+				Message objMessage = (Message)objSessionManager.GetMessageObject();
+				Assert.Single(objMessage.lstMessages);
+				Assert.Equal(new[] { "ILBO0001", "it failed", "screen : Hook()", "", "5" }, objMessage.lstMessages[0]);
+			}
+			finally
+			{
+				HttpContext.Current = null;
+			}
+		}
+
+		[Theory]
+		[MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
+		public void DropsTheMessageOutsideARequest(string sScreen)
+		{
+			HttpContext.Current = null;
+			Fill(Screens.Create(sScreen), "screen : Hook()", "ILBO0001", "it failed");
+		}
+	}
+}
