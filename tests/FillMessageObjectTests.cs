@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Web;
 using Ramco.VW.RT.State;
 using Xunit;
@@ -16,11 +15,11 @@ namespace cdiaddinvps.Tests
 		[MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
 		public void AddsOneEntryToTheSessionsMessageList(string sScreen)
 		{
-			SessionManager objSessionManager = Screens.OpenRequest();
+			ISessionManager ISManager = example.Runtime.OpenRequest();
 			try
 			{
 				Fill(Screens.Create(sScreen), "screen : Hook()", "ILBO0001", "it failed");
-				Message objMessage = (Message)objSessionManager.GetMessageObject();
+				Message objMessage = (Message)ISManager.GetMessageObject();
 				Assert.Single(objMessage.lstMessages);
 				Assert.Equal(new[] { "ILBO0001", "it failed", "screen : Hook()", "", "5" }, objMessage.lstMessages[0]);
 			}

@@ -14,31 +14,6 @@ namespace cdiaddinvps.Tests
 	/// </summary>
 	public class HashtableTwinTests
 	{
-		private static object Argument(Type typParameter, object objShared)
-		{
-			if (typParameter == typeof(Hashtable))
-			{
-				return new Hashtable { { "sMode", "edit" } };
-			}
-			if (typParameter == typeof(Dictionary<string, object>))
-			{
-				return new Dictionary<string, object> { { "sMode", "edit" } };
-			}
-			return objShared;
-		}
-
-		private static object Shared(Type typParameter, XmlNode nodeScreenInfo, Exception exFailure)
-		{
-			if (typParameter == typeof(string)) return "value";
-			if (typParameter == typeof(long)) return 2L;
-			if (typParameter == typeof(bool)) return true;
-			if (typParameter == typeof(object)) return "context value";
-			if (typParameter == typeof(XmlNode)) return nodeScreenInfo;
-			if (typParameter == typeof(Exception)) return exFailure;
-			if (typParameter == typeof(ISessionManager)) return new SessionManager();
-			return null;
-		}
-
 		private static object Comparable(object objValue)
 		{
 			if (objValue is IDictionary dctItems)
@@ -68,10 +43,9 @@ namespace cdiaddinvps.Tests
 				XmlDocument xmlDoc = new XmlDocument();
 				xmlDoc.LoadXml("<screen><tab name=\"main\"/></screen>");
 				Exception exFailure = new InvalidOperationException("step failed");
-				Type[] arrElementTypes = arrTypes.Select(t => t.IsByRef ? t.GetElementType() : t).ToArray();
-				object[] arrShared = arrElementTypes.Select(t => Shared(t, xmlDoc.DocumentElement, exFailure)).ToArray();
-				object[] arrHashtableArgs = miHashtable.GetParameters().Select((p, i) => Argument(p.ParameterType.GetElementType() ?? p.ParameterType, arrShared[i])).ToArray();
-				object[] arrDictionaryArgs = arrElementTypes.Select((t, i) => Argument(t, arrShared[i])).ToArray();
+				ISessionManager ISManager = new SessionManager();
+				object[] arrHashtableArgs = miHashtable.GetParameters().Select(p => Screens.Argument(p.ParameterType, xmlDoc.DocumentElement, exFailure, ISManager)).ToArray();
+				object[] arrDictionaryArgs = arrTypes.Select(t => Screens.Argument(t, xmlDoc.DocumentElement, exFailure, ISManager)).ToArray();
 
 				object objHashtableResult = miHashtable.Invoke(objScreen, arrHashtableArgs);
 				object objDictionaryResult = miDictionary.Invoke(objScreen, arrDictionaryArgs);
