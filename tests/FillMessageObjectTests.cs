@@ -4,6 +4,9 @@ using Xunit;
 
 namespace cdiaddinvps.Tests
 {
+	/// <summary>
+	/// A failure goes into the message list of the session's "SessionManager", and is dropped outside a request.
+	/// </summary>
 	public class FillMessageObjectTests
 	{
 		private static void Fill(object objScreen, string sMethod, string sErrNumber, string sErrMessage)
