@@ -526,10 +526,7 @@ namespace cdiaddinvps_
         {
             try
             {
-                // This overload returns a boxed true for every context name. The
-                // GetContextValue_Start, _End and _ErrHdlr hooks return null instead, so callers
-                // of the two forms get different results.
-                object dataObj = true;
+                object dataObj = null;
 
                 return dataObj;
             }
@@ -2029,8 +2026,6 @@ namespace cdiaddinvps_
         {
             try
             {
-                // A null result from this hook contrasts with the boxed true returned by
-                // GetContextValue.
                 object dataObj = null;
 
                 return dataObj;

@@ -435,9 +435,7 @@ namespace cdiaddinvps_
         {
             try
             {
-                // This returns true for every context name, so callers always receive a non-null
-                // boxed Boolean, whatever they ask for.
-                return true;
+                return null;
             }
             catch(Exception ex)
             {
@@ -2118,9 +2116,7 @@ namespace cdiaddinvps_
         {
             try
             {
-                // Null is returned for every name. The Start, End and ErrHdlr variants of
-                // GetContextValue all return null, unlike GetContextValue itself, which returns
-                // true.
+                // Null is returned for every name, as GetContextValue itself does.
                 return null;
             }
             catch(Exception ex)

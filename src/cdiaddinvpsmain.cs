@@ -305,9 +305,7 @@ namespace cdiaddinvps_
 		{
 			try
 			{
-				// This returns true for every context name, while GetContextValue_Start, _End and
-				// _ErrHdlr return null.
-				return true;
+				return null;
 			}
 			catch (Exception ex)
 			{

@@ -273,8 +273,7 @@ namespace cdiaddinvps_
         }
 
         /// <summary>
-        /// The default result is boxed true, not null. This differs from GetContextValue_Start,
-        /// _End and _ErrHdlr, which return null.
+        /// The default result is null, as from GetContextValue_Start, _End and _ErrHdlr.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
@@ -288,7 +287,7 @@ namespace cdiaddinvps_
                 throw new Exception(ex.Message, ex);
             }
 
-            return true;
+            return null;
         }
         
         /// <summary>

@@ -276,14 +276,13 @@ namespace cdiaddinvps_
     }
 
     /// <summary>
-    /// Returns the boxed value true for every context name. By contrast, the GetContextValue_*
-    /// hooks below return null.
+    /// Returns null for every context name, as the GetContextValue_* hooks below do.
     /// </summary>
     public object GetContextValue(string sContextName)
     {
 			try
       {
-        return true;
+        return null;
       }
       catch (Exception ex)
       {
@@ -1650,8 +1649,7 @@ namespace cdiaddinvps_
 
     #region Get/Set
 		/// <summary>
-		/// Returns null for every context name, which differs from the non-context GetContextValue
-		/// returning true.
+		/// Returns null for every context name, as the non-context GetContextValue does.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<String, object> htContextItems)
     {

@@ -240,16 +240,13 @@ namespace cdiaddinvps_
         }
 
         /// <summary>
-        /// This returns the boxed value true for every context name, while the GetContextValue_*
-        /// hooks below return null.
+        /// This returns null for every context name, as the GetContextValue_* hooks below do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // The result is object, so callers receive a bool true and must not expect a
-                // string.
-                return true;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1526,7 +1523,6 @@ namespace cdiaddinvps_
         {
             try
             {
-                // Returns null, unlike the plain GetContextValue, which returns true.
                 return null;
             }
             catch (Exception exx)

@@ -29,7 +29,7 @@ namespace cdiaddinvps.Tests
 				"screen data tab main: done",
 				"task data tab main task tskSubmit: done",
 				"display URL tab main: the runtime's own",
-				"context ctxMode = True",
+				"context ctxMode = edit",
 				"preprocess: continued",
 				"messages: none",
 				"");
